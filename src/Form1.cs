@@ -323,7 +323,7 @@ namespace OfficeSetupTroubleshooting
         private void ExecuteRegistryKeys(string regFile)
         {
             Process proc = new Process();
-            string sPath = "C:\\Windows\\regedit.exe ";
+            string sPath = "C:\\Windows\\regedit.exe";
             proc.StartInfo.FileName = sPath;
             proc.StartInfo.Arguments = "\"" + regFile + "\"";
             proc.StartInfo.CreateNoWindow = true;
@@ -493,9 +493,9 @@ namespace OfficeSetupTroubleshooting
             listBox1.Items.Add("++++++++++++++++++++++++++++++++++++");
             listBox1.Items.Add("++++++++++Missing MSIs++++++++++++++");
             listBox1.Items.Add("++++++++++++++++++++++++++++++++++++");
-            // The missing-MSI lines are listed only when at least one missing-baseline line was
-            // found. Otherwise the placeholder message is shown in their place.
-            if (strMissingBaselines.Length != 0)
+            // The missing-MSI lines are listed when at least one was found. Otherwise the
+            // placeholder message is shown in their place.
+            if (strMissingMsp.Length != 0)
             {
                 foreach (var missedMsi in strMissingMsp)
                 {
@@ -576,9 +576,9 @@ namespace OfficeSetupTroubleshooting
                     if (strSRemovePatch.Contains(";"))
                     {
 
-                        string[] Splitarray = strSRemovePatch.Split(';');
-                        // Each item must be "KB" plus exactly six digits. A trailing ";" produces
-                        // an empty item, which fails and cancels the whole request.
+                        string[] Splitarray = strSRemovePatch.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                        // Each item must be "KB" plus exactly six digits. Empty items, such as
+                        // the one after a trailing ";", are dropped.
                         string pattern = @"^KB[0-9]{6}$";
                         var reg = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.ExplicitCapture);
                         string switchRemovepatch = " /RemovePatch =";
@@ -742,7 +742,7 @@ namespace OfficeSetupTroubleshooting
                     if (strSRemovePatch.Contains(";"))
                     {
 
-                        string[] Splitarray = strSRemovePatch.Split(';');
+                        string[] Splitarray = strSRemovePatch.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                         string pattern = @"^KB[0-9]{6}$";
                         var reg = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.ExplicitCapture);
                         string switchRemovepatch = " /RemovePatch =";
