@@ -72,7 +72,7 @@ namespace OfficeSetupTroubleshooting.Tests
             timer.Start();
             try
             {
-                object control = typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                object control = Field<object>(name);
                 if (control is ToolStripItem item)
                 {
                     item.PerformClick();
