@@ -144,7 +144,7 @@ namespace OfficeSetupTroubleshooting
                     p.StartInfo.FileName = sPath;
                     p.StartInfo.Arguments = strFilePath;
                     p.StartInfo.Verb = "runas";
-                    p.StartInfo.UseShellExecute = false;
+                    p.StartInfo.UseShellExecute = true;
                     p.StartInfo.LoadUserProfile = true;
                     try
                     {
@@ -192,7 +192,7 @@ namespace OfficeSetupTroubleshooting
             }
             process.StartInfo.Arguments = "\"" + strFileName + "\"" + strArgument;
             process.StartInfo.Verb = "runas";
-            process.StartInfo.UseShellExecute = false;
+            process.StartInfo.UseShellExecute = true;
             process.StartInfo.LoadUserProfile = true;
             try
             {
