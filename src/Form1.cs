@@ -577,9 +577,9 @@ namespace OfficeSetupTroubleshooting
                     {
 
                         string[] Splitarray = strSRemovePatch.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-                        // Each item must be "KB" plus exactly six digits. Empty items, such as
+                        // Each item must be "KB" plus six or seven digits. Empty items, such as
                         // the one after a trailing ";", are dropped.
-                        string pattern = @"^KB[0-9]{6}$";
+                        string pattern = @"^KB[0-9]{6,7}$";
                         var reg = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.ExplicitCapture);
                         string switchRemovepatch = " /RemovePatch =";
                         foreach (string strSplit in Splitarray)
@@ -743,7 +743,7 @@ namespace OfficeSetupTroubleshooting
                     {
 
                         string[] Splitarray = strSRemovePatch.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-                        string pattern = @"^KB[0-9]{6}$";
+                        string pattern = @"^KB[0-9]{6,7}$";
                         var reg = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.ExplicitCapture);
                         string switchRemovepatch = " /RemovePatch =";
                         foreach (string strSplit in Splitarray)

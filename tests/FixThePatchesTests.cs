@@ -61,7 +61,7 @@ namespace OfficeSetupTroubleshooting.Tests
         }
 
         [Theory]
-        [InlineData("KB123456;KB654321", " /RemovePatch =KB123456;KB654321", "OPUtil.vbs  /RemovePatch =KB123456;KB654321")]
+        [InlineData("KB123456;KB4018328", " /RemovePatch =KB123456;KB4018328", "OPUtil.vbs  /RemovePatch =KB123456;KB4018328")]
         [InlineData("KB123456;", " /RemovePatch =KB123456", "OPUtil.vbs  /RemovePatch =KB123456")]
         [InlineData(PatchCode, " /RemovePatch =" + PatchCode, "OPUtil.vbs  /RemovePatch =" + PatchCode)]
         [InlineData("superseded", " /RemovePatch = Superseded", "OPUtil.vbs  /RemovePatch = Superseded ")]
