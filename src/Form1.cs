@@ -515,16 +515,25 @@ namespace OfficeSetupTroubleshooting
         }
 
         /// <summary>
-        /// This handler is the one wired to the "Build installer cache" button. It passes the text
-        /// box value without checking for the placeholder or an empty box.
+        /// This handler is the one wired to the "Build installer cache" button. An empty box or
+        /// the WIResiliency placeholder is refused, as by the Copy Command.
         /// </summary>
         private void btnBuildInstallerCache_Click(object sender, EventArgs e)
         {
             string strFilePath = txtFilePathToInstallFromCache.Text;
-            RunVbsScriptToFix("WICollectFiles.vbs", new string[] { " /SRestoreLocation=\"" + strFilePath + "\"" },false);
-            txtFilePathToInstallFromCache.Clear();
-            txtFilePathToInstallFromCache.ForeColor = SystemColors.InactiveCaption;
-            MessageBox.Show("Built installer cache");
+            if ((!string.IsNullOrEmpty(strFilePath)) && (string.Compare(strFilePath, "%userprofile%\\appdata\\Local\\Temp\\WIResiliency", true) != 0))
+            {
+                RunVbsScriptToFix("WICollectFiles.vbs", new string[] { " /RestoreLocation=\"" + strFilePath + "\"" },false);
+                txtFilePathToInstallFromCache.Clear();
+                txtFilePathToInstallFromCache.ForeColor = SystemColors.InactiveCaption;
+                MessageBox.Show("Built installer cache");
+            }
+            else
+            {
+                System.Windows.Forms.MessageBox.Show("Enter valid filepath to extract the installer cache files Eg: %userprofile%\\appdata\\Local\\Temp\\WIResiliency");
+                txtFilePathToInstallFromCache.Focus();
+                txtFilePathToInstallFromCache.ForeColor = SystemColors.WindowText;
+            }
 
         }
 

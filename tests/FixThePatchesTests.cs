@@ -14,7 +14,7 @@ namespace OfficeSetupTroubleshooting.Tests
         [Theory]
         [InlineData("btnRepairCache", "txtfilepath", "OPUtil.vbs /RepairCache /SRestoreLocation=", "Repari cache done")]
         [InlineData("btnApplyCache", "txtFilePathToApplyPatch", "OPUtil.vbs /ApplyPatch /SUpdateLocation=", "Apply cache done")]
-        [InlineData("btninstallCachefromanotherserver", "txtFilePathToInstallFromCache", "WICollectFiles.vbs /SRestoreLocation=", "Built installer cache")]
+        [InlineData("btninstallCachefromanotherserver", "txtFilePathToInstallFromCache", "WICollectFiles.vbs /RestoreLocation=", "Built installer cache")]
         public void ActionRunsItsScriptWithTheTypedFolder(string button, string box, string command, string done)
         {
             Field<TextBox>(box).Text = Location;
@@ -29,6 +29,7 @@ namespace OfficeSetupTroubleshooting.Tests
         [InlineData("btnRepairCache", "txtfilepath", Hint)]
         [InlineData("btnRepairCache", "txtfilepath", "")]
         [InlineData("btnApplyCache", "txtFilePathToApplyPatch", Hint)]
+        [InlineData("btninstallCachefromanotherserver", "txtFilePathToInstallFromCache", CacheHint)]
         [InlineData("btnRepairCachecmd", "txtfilepath", Hint)]
         [InlineData("btnApplyPatchCmd", "txtFilePathToApplyPatch", Hint)]
         [InlineData("btnBuildInstallerCacheCmd", "txtFilePathToInstallFromCache", CacheHint)]
