@@ -410,14 +410,14 @@ namespace OfficeSetupTroubleshooting
 
         private void CompareFilesForMissingPatches(string strROIPath, string strOPUtilFile)
         {
-            ArrayList arrayList = new ArrayList();
-            string[] source3 = File.ReadAllLines(strROIPath);
+            ArrayList arrKBValuesListed = new ArrayList();
+            string[] strROIScanArray = File.ReadAllLines(strROIPath);
             string[] strOPUtilArray = File.ReadAllLines(strOPUtilFile);
             // Lines are matched case-insensitively by upper-casing both sides. The first filter
             // collects the ROIScan lines that report a missing cached .msi. The second collects
             // the lines that name a patch missing its baseline.
-            var strMissingMsp = source3.Where(s => s.ToUpper().Contains("Local cached .msi appears to be missing".ToUpper())).ToArray();
-            var strMissingBaselines = source3.Where(s => s.ToUpper().Contains("' missing for patch '{".ToUpper())).ToArray();
+            var strMissingMsi = strROIScanArray.Where(s => s.ToUpper().Contains("Local cached .msi appears to be missing".ToUpper())).ToArray();
+            var strMissingBaselines = strROIScanArray.Where(s => s.ToUpper().Contains("' missing for patch '{".ToUpper())).ToArray();
 
             List<string> lstMissingPatches = new List<string>();
             foreach (var missedPatch in strMissingBaselines)
@@ -430,17 +430,17 @@ namespace OfficeSetupTroubleshooting
                 string patchGUID = strPatchID.Substring(0,strPatchID.Length-1);
                 // Each OPUtil line is upper-cased and searched for this patch code. Only the first
                 // OPUtil line that matches is used below.
-                string[] SourceArray = strOPUtilArray.Where(s => s.ToUpper().Contains(patchGUID)).ToArray();
-                if ((SourceArray != null )&&(SourceArray.Length!= 0))
+                string[] strOPUtilMatches = strOPUtilArray.Where(s => s.ToUpper().Contains(patchGUID)).ToArray();
+                if ((strOPUtilMatches != null )&&(strOPUtilMatches.Length!= 0))
                 {
-                    string strPatch = SourceArray[0];
+                    string strPatch = strOPUtilMatches[0];
                     string strKBNumber = strPatch.Substring(0, strPatch.Length);
                     // The last "KB" on the matched line marks the update number. Lines without
                     // "KB" are skipped.
-                    int Num = strKBNumber.LastIndexOf("KB");
-                    if (Num > -1)
+                    int intKBIndex = strKBNumber.LastIndexOf("KB");
+                    if (intKBIndex > -1)
                     {
-                        string sVal = strKBNumber.Substring(Num);
+                        string sVal = strKBNumber.Substring(intKBIndex);
                         try
                         {
                             // Seven characters after "KB" are tried first. If fewer than seven
@@ -448,15 +448,15 @@ namespace OfficeSetupTroubleshooting
                             // six-character attempt below runs. For example, "KB4018328" yields
                             // 4018328, while "KB123456;" fails at seven characters ("123456;") and
                             // yields 123456 at six.
-                            int iNum = int.Parse(strKBNumber.Substring(Num + 2, 7));
+                            int iNum = int.Parse(strKBNumber.Substring(intKBIndex + 2, 7));
                             string strKBValue = "KB" + iNum;
                             // Duplicates are removed by the normalised "KB"+number key, not by the
                             // raw line. The int parse drops leading zeros, so "KB0123456" and
                             // "KB123456" count as the same update. The full OPUtil line is what
                             // gets listed.
-                            if (!arrayList.Contains(strKBValue))
+                            if (!arrKBValuesListed.Contains(strKBValue))
                             {
-                                arrayList.Add(strKBValue);
+                                arrKBValuesListed.Add(strKBValue);
                                 lstMissingPatches.Add(strKBNumber+"\n");
                             }
                         }
@@ -464,11 +464,11 @@ namespace OfficeSetupTroubleshooting
                         {
                             try
                             {
-                                int iNum1 = int.Parse(strKBNumber.Substring(Num + 2, 6));
+                                int iNum1 = int.Parse(strKBNumber.Substring(intKBIndex + 2, 6));
                                 string strKBValue1 = "KB" + iNum1;
-                                if (!arrayList.Contains(strKBValue1))
+                                if (!arrKBValuesListed.Contains(strKBValue1))
                                 {
-                                    arrayList.Add(strKBValue1);
+                                    arrKBValuesListed.Add(strKBValue1);
                                     lstMissingPatches.Add(strKBNumber + "\n");
                                 }
                             }
@@ -495,9 +495,9 @@ namespace OfficeSetupTroubleshooting
             listBox1.Items.Add("++++++++++++++++++++++++++++++++++++");
             // The missing-MSI lines are listed when at least one was found. Otherwise the
             // placeholder message is shown in their place.
-            if (strMissingMsp.Length != 0)
+            if (strMissingMsi.Length != 0)
             {
-                foreach (var missedMsi in strMissingMsp)
+                foreach (var missedMsi in strMissingMsi)
                 {
                     listBox1.Items.Add(missedMsi);
                 }
