@@ -127,7 +127,6 @@ namespace OfficeSetupTroubleshooting
         {
             // Script names are upper-cased so the membership test below ignores case.
             string[] sArrayVbsFile = { "OPUtil_DetectOnly.vbs".ToUpper(), "ROIScan.vbs".ToUpper() };
-            string[] scriptArguments = { "OPUtil" };
             Process p = new Process();
             // Scripts always run under the 32-bit cscript host at this fixed path.
             string sPath = "C:\\Windows\\SysWOW64\\cscript.exe";
@@ -151,7 +150,6 @@ namespace OfficeSetupTroubleshooting
                         p.StartInfo.CreateNoWindow = bCreateNoWindow;
                         p.Start();
                         p.WaitForExit();
-                        int exitCode = p.ExitCode;
                         p.Close();
                     }
                     catch (Exception ex)
@@ -201,7 +199,6 @@ namespace OfficeSetupTroubleshooting
                 // This waits for the script to finish, so the caller's completion message appears
                 // only after it exits.
                 process.WaitForExit();
-                int exitCode = process.ExitCode;
                 if (process.HasExited)
                 {
                     process.Close();
@@ -433,14 +430,12 @@ namespace OfficeSetupTroubleshooting
                 string[] strOPUtilMatches = strOPUtilArray.Where(s => s.ToUpper().Contains(patchGUID)).ToArray();
                 if ((strOPUtilMatches != null )&&(strOPUtilMatches.Length!= 0))
                 {
-                    string strPatch = strOPUtilMatches[0];
-                    string strKBNumber = strPatch.Substring(0, strPatch.Length);
+                    string strPatchLine = strOPUtilMatches[0];
                     // The last "KB" on the matched line marks the update number. Lines without
                     // "KB" are skipped.
-                    int intKBIndex = strKBNumber.LastIndexOf("KB");
+                    int intKBIndex = strPatchLine.LastIndexOf("KB");
                     if (intKBIndex > -1)
                     {
-                        string sVal = strKBNumber.Substring(intKBIndex);
                         try
                         {
                             // Seven characters after "KB" are tried first. If fewer than seven
@@ -448,7 +443,7 @@ namespace OfficeSetupTroubleshooting
                             // six-character attempt below runs. For example, "KB4018328" yields
                             // 4018328, while "KB123456;" fails at seven characters ("123456;") and
                             // yields 123456 at six.
-                            int iNum = int.Parse(strKBNumber.Substring(intKBIndex + 2, 7));
+                            int iNum = int.Parse(strPatchLine.Substring(intKBIndex + 2, 7));
                             string strKBValue = "KB" + iNum;
                             // Duplicates are removed by the normalised "KB"+number key, not by the
                             // raw line. The int parse drops leading zeros, so "KB0123456" and
@@ -457,19 +452,19 @@ namespace OfficeSetupTroubleshooting
                             if (!arrKBValuesListed.Contains(strKBValue))
                             {
                                 arrKBValuesListed.Add(strKBValue);
-                                lstMissingPatches.Add(strKBNumber+"\n");
+                                lstMissingPatches.Add(strPatchLine+"\n");
                             }
                         }
                         catch (Exception)
                         {
                             try
                             {
-                                int iNum1 = int.Parse(strKBNumber.Substring(intKBIndex + 2, 6));
+                                int iNum1 = int.Parse(strPatchLine.Substring(intKBIndex + 2, 6));
                                 string strKBValue1 = "KB" + iNum1;
                                 if (!arrKBValuesListed.Contains(strKBValue1))
                                 {
                                     arrKBValuesListed.Add(strKBValue1);
-                                    lstMissingPatches.Add(strKBNumber + "\n");
+                                    lstMissingPatches.Add(strPatchLine + "\n");
                                 }
                             }
                             catch (Exception)
@@ -674,7 +669,7 @@ namespace OfficeSetupTroubleshooting
             
             if ((!string.IsNullOrEmpty(strFilePath)) && (string.Compare(strFilePath, "Eg: \\\\server\\C$\\windows\\installer", true) != 0))
             {
-                String sTxt = "OPUtil.vbs /RepairCache /SRestoreLocation=\"" + strFilePath.ToString() + "\"";
+                String sTxt = "OPUtil.vbs /RepairCache /SRestoreLocation=\"" + strFilePath + "\"";
                 Clipboard.SetData(DataFormats.Text, sTxt);
                 MessageBox.Show("Coped command to Clipboard\n" + sTxt);
             }
@@ -692,7 +687,7 @@ namespace OfficeSetupTroubleshooting
             string strFilePath = txtFilePathToApplyPatch.Text;
             if ((!string.IsNullOrEmpty(strFilePath)) && (string.Compare(strFilePath, "Eg: \\\\server\\C$\\windows\\installer", true) != 0))
             {
-                String sTxt = "OPUtil.vbs /ApplyPatch /SUpdateLocation=\"" + strFilePath.ToString() + "\"";
+                String sTxt = "OPUtil.vbs /ApplyPatch /SUpdateLocation=\"" + strFilePath + "\"";
                 Clipboard.SetData(DataFormats.Text, sTxt);
                 MessageBox.Show("Coped command to Clipboard\n" + sTxt);
             }
@@ -710,7 +705,7 @@ namespace OfficeSetupTroubleshooting
             string strFilePath = txtFilePathToInstallFromCache.Text;
             if ((!string.IsNullOrEmpty(strFilePath)) && (string.Compare(strFilePath, "%userprofile%\\appdata\\Local\\Temp\\WIResiliency", true) != 0))
             {
-                String sTxt = "WICollectFiles.vbs /RestoreLocation=\"" + strFilePath.ToString() + "\"";
+                String sTxt = "WICollectFiles.vbs /RestoreLocation=\"" + strFilePath + "\"";
                 Clipboard.SetData(DataFormats.Text, sTxt);
                 MessageBox.Show("Coped command to Clipboard\n" + sTxt);
             }
