@@ -28,7 +28,7 @@ namespace OfficeSetupTroubleshooting
         {
             return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
-        private void loadDataToolStripMenuItem1()
+        private void LoadLogsFromTempFolder()
         {
             string strROIScanFileName = string.Empty;
             string strOPUtilFileName = string.Empty;
@@ -218,7 +218,7 @@ namespace OfficeSetupTroubleshooting
             listBox1.Items.Add(" ***************************************************************************************************");
             listBox1.Items.Add(" *************************  Please wait as the tool detect missing patches *************************");
             RunVbsScriptTodetect(false);
-            loadDataToolStripMenuItem1();
+            LoadLogsFromTempFolder();
 
             
         }
